@@ -1,0 +1,8 @@
+namespace Agilent.B1500.Instrumentation.Models.Spa.Primitives.ServiceInterface {
+    public interface ISmuPrimaryISweepSetup : ISmuPrimarySweepSetup {
+
+        ISmuSynchronousISweepSetup Synchronous {
+            get;
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using Agilent.B1500.Instrumentation.Models.Generic.Primitives.ServiceInterface;
+
+namespace Agilent.B1500.Instrumentation.Models.Spa.Primitives.ServiceInterface
+{
+    public interface IChannelUnitBiasSetup
+    {
+        bool                Dependent     { get; }
+        bool                Mutable       { get; }
+        IResourceDescriptor ResDscr       { get; }
+        IChannelUnit        ChannelUnit   { get; }
+    }
+}

@@ -1,0 +1,10 @@
+using Agilent.B1500.Instrumentation.Models.Generic.Primitives.ServiceInterface;
+
+namespace Agilent.B1500.Instrumentation.Models.Spa.Primitives.ServiceInterface
+{
+    public interface IChannelUnitPortSetup
+    {
+          IResourceDescriptor ResDscr  { get; }
+        bool         Mutable  { get; }
+    }
+}

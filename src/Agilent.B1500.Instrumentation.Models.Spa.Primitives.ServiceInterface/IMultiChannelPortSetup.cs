@@ -1,0 +1,10 @@
+namespace Agilent.B1500.Instrumentation.Models.Spa.Primitives.ServiceInterface
+{
+    public interface IMultiChannelPortSetup
+    {
+        IPortSetupSequence Sequence { get; }
+
+        IPortSetupSequence Smus { get; }
+        IPortSetupSequence Cmus { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Agilent.B1500.Instrumentation.Models.Spa.Primitives.ServiceInterface
+{
+    public interface ISmuBiasSetup
+    {
+        string DatumName { get; }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Runtime.Serialization;
+using Agilent.B1500.Instrumentation.Models.Spa.Primitives.ServiceInterface;
+
+namespace Agilent.B1500.Instrumentation.Models.Spa.Primitives.ServiceInterface
+{
+    [Serializable]
+    public class SmuPulseAveragingCountOutOfRangeException : ParameterValueOutOfRangeException
+    {
+        public SmuPulseAveragingCountOutOfRangeException(double averagingCountMin, double averagingCountMax)
+            : base(averagingCountMin, averagingCountMax)
+        {
+        }
+
+        public SmuPulseAveragingCountOutOfRangeException(SerializationInfo info, StreamingContext context)
+            : base(info, context)
+        {
+        }
+    }
+}

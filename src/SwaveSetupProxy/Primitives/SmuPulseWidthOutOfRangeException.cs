@@ -1,0 +1,20 @@
+using System;
+using System.Runtime.Serialization;
+using Agilent.B1500.Instrumentation.Models.Spa.Primitives.ServiceInterface;
+
+namespace Agilent.B1500.Instrumentation.Models.Spa.Primitives.ServiceInterface
+{
+    [Serializable]
+    public class SmuPulseWidthOutOfRangeException : ParameterValueOutOfRangeException
+    {
+        public SmuPulseWidthOutOfRangeException(double min, double max)
+            : base(min, max)
+        {
+        }
+
+        public SmuPulseWidthOutOfRangeException(SerializationInfo info, StreamingContext context)
+            : base(info, context)
+        {
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Runtime.Serialization;
+using Agilent.B1500.Instrumentation.Models.Spa.Primitives.ServiceInterface;
+
+namespace Agilent.B1500.Instrumentation.Models.Spa.Primitives.ServiceInterface
+{
+    [Serializable]
+    public class SmuSamplingBaseHoldTimeOutOfRangeException : SmuSamplingOutOfRangeException
+    {
+        public SmuSamplingBaseHoldTimeOutOfRangeException(double min, double max)
+            : base(min, max)
+        {
+        }
+
+        public SmuSamplingBaseHoldTimeOutOfRangeException(SerializationInfo info, StreamingContext context)
+            : base(info, context)
+        {
+        }
+    }
+}
