@@ -1,0 +1,4 @@
+namespace Agilent.B1500.Instrumentation.Models.Spa.Primitives.ServiceInterface {
+    public interface ISpguVPulseBiasSetup : ISpguBiasSetup {
+    }
+}

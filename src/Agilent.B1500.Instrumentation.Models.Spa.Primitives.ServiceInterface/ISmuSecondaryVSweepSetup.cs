@@ -1,0 +1,6 @@
+namespace Agilent.B1500.Instrumentation.Models.Spa.Primitives.ServiceInterface
+{
+    public interface ISmuSecondaryVSweepSetup : ISmuSecondarySweepSetup
+    {
+    }
+}

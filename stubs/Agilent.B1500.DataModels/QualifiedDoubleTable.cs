@@ -1,0 +1,7 @@
+// Stand-in for Agilent.B1500.DataModels: named here only as a property type.
+namespace Agilent.B1500.DataModels
+{
+    public class QualifiedDoubleTable
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for Agilent.B1500.Instrumentation.Models.Spa.Intrinsics.ServiceInterface: named here only as a property type.
+namespace Agilent.B1500.Instrumentation.Models.Spa.Intrinsics.ServiceInterface
+{
+    public interface ISmuVmRangingSet
+    {
+    }
+}
