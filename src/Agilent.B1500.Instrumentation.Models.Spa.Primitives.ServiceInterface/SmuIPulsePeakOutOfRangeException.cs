@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Agilent.B1500.Instrumentation.Models.Spa.Primitives.ServiceInterface;
 
 namespace Agilent.B1500.Instrumentation.Models.Spa.Primitives.ServiceInterface
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Agilent.B1500.DataModels;
-using Agilent.B1500.Instrumentation.Models.Spa.Primitives.ServiceInterface;
 
 namespace Agilent.B1500.Instrumentation.Models.Spa.Primitives.ServiceInterface
 {
