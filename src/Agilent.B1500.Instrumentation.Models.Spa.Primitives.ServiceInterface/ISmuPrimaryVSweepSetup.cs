@@ -1,7 +1,7 @@
 namespace Agilent.B1500.Instrumentation.Models.Spa.Primitives.ServiceInterface {
     public interface ISmuPrimaryVSweepSetup : ISmuPrimarySweepSetup {
 
-        ISmuSynchronousVSweepSetup Synchronous {
+        new ISmuSynchronousVSweepSetup Synchronous {
             get;
         }
     }
